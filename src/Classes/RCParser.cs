@@ -1,0 +1,79 @@
+using System;
+
+namespace EvneLio.CandidateList.Classes
+{
+    /// <summary>
+    /// Parse string to birthnumber 
+    /// </summary>
+    public class RCParser
+    {
+        /// <summary>
+        /// Create and return RC object from string.
+        /// </summary>
+        /// <param name="rcString">String containing RC value</param>
+        /// <returns>RC object</returns>
+        public static RC FromString(string rcString, int nationalityID)
+        {
+            // A null input is treated as empty. Empty input gives zero parts and fails CheckValid.
+            rcString = (rcString ?? string.Empty).Trim();
+            string[] items = rcString.Split(new char[] { '/' });
+            for (int i = 0; i < items.Length; i++)
+            {
+                items[i] = items[i].Trim();
+            }
+
+            RC retRC = null;
+            // With a slash, both parts are parsed without a try/catch, so non-numeric text or an
+            // empty half throws FormatException to the caller.
+            if (items.Length > 1)
+            {
+                retRC = new RC()
+                {
+                    All = items[0] + items[1],
+                    Sesticisli = Int64.Parse(items[0]),
+                    Ctyrcisli = Int64.Parse(items[1])
+                };
+            }
+            else
+            {
+                // Without a slash, the first 6 characters form the first part and the rest the
+                // second. For example, "8551230010" gives 855123 and 10. Shorter input leaves "0"
+                // for the missing parts.
+                int length = rcString.Length;
+                string seztCisli = "0";
+                string ctyryCisli = "0";
+
+                if (length > 5)
+                    seztCisli = rcString.Substring(0, 6);
+                if (length > 6)
+                    ctyryCisli = rcString.Substring(6, length - 6);
+
+                try
+                {
+                    retRC = new RC()
+                    {
+                        All = rcString,
+                        Sesticisli = Int64.Parse(seztCisli),
+                        Ctyrcisli = Int64.Parse(ctyryCisli)
+                    };
+                }
+                catch (Exception)
+                {
+                    // Unparseable text still yields an RC with zero parts. The regex in CheckValid
+                    // then decides validity from All.
+                    retRC = new RC()
+                    {
+                        All = rcString,
+                        Sesticisli = 0,
+                        Ctyrcisli = 0
+                    };
+                }
+            }
+
+            // The result is always returned; callers read IsValid to see whether it passed.
+            retRC.CheckValid(nationalityID);
+            return retRC;
+        }
+
+    }
+}
