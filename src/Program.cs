@@ -18,7 +18,7 @@ namespace EvneLio.CandidateList
         private static string configFile = @"config\config.xml";
         private static string appPath = "";
         public static string AppPath { get { return appPath; } }
-        public static Classes.CandidateList CandidateList = new Classes.CandidateList();
+        public static Classes.CandidateList CandidateList;
 
         public enum ConfigKey { school, schoolname, ext, lastnumber, place, examplace, xmlpath, licenses, loginkey, url, currentLicenses }
 
@@ -30,6 +30,7 @@ namespace EvneLio.CandidateList
         {
             // Must be set before any config access, since every config path resolves against it.
             appPath = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
+            CandidateList = new Classes.CandidateList();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new fCandidateList());

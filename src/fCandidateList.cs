@@ -622,6 +622,7 @@ namespace EvneLio.CandidateList
                 tbDruh.SelectedIndex = 0;
                 tbForma.SelectedIndex = 0;
                 ShowFields();
+                this.ResumeLayout();
             }
             catch (Exception)
             {

@@ -74,7 +74,7 @@ namespace EvneLio.CandidateList
                     Program.ConfigSet(Program.ConfigKey.lastnumber, lastNumber.ToString());
                     // These values are stored before any check, so they persist even if the save
                     // later fails. They are written again after success.
-                    Program.ConfigSet(Program.ConfigKey.place, examPlace);
+                    Program.ConfigSet(Program.ConfigKey.examplace, examPlace);
 
                     // kontrola existence výstupního adresáře
                     try
@@ -121,7 +121,9 @@ namespace EvneLio.CandidateList
                             nr = i.ToString();
                             nr = nr.PadLeft(3, '0');
 
-                            str = String.Format(filename, nr);
+                            // With _999 taken there is no free index left, so str is emptied
+                            // and the message below is shown.
+                            str = i < 1000 ? String.Format(filename, nr) : String.Empty;
 
                             break;
                         }
@@ -260,7 +262,7 @@ namespace EvneLio.CandidateList
                             MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                         Program.ConfigSet(Program.ConfigKey.lastnumber, lastNumber.ToString());
-                        Program.ConfigSet(Program.ConfigKey.place, examPlace);
+                        Program.ConfigSet(Program.ConfigKey.examplace, examPlace);
 
                         DoInitAfter = chbClearList.Checked;
 

@@ -23,16 +23,28 @@ namespace EvneLio.CandidateList.Classes
             }
 
             RC retRC = null;
-            // With a slash, both parts are parsed without a try/catch, so non-numeric text or an
-            // empty half throws FormatException to the caller.
+            // With a slash, the two halves are the two parts. Non-numeric text or an empty half gets
+            // the same fallback as the branch below.
             if (items.Length > 1)
             {
-                retRC = new RC()
+                try
                 {
-                    All = items[0] + items[1],
-                    Sesticisli = Int64.Parse(items[0]),
-                    Ctyrcisli = Int64.Parse(items[1])
-                };
+                    retRC = new RC()
+                    {
+                        All = items[0] + items[1],
+                        Sesticisli = Int64.Parse(items[0]),
+                        Ctyrcisli = Int64.Parse(items[1])
+                    };
+                }
+                catch (Exception)
+                {
+                    retRC = new RC()
+                    {
+                        All = items[0] + items[1],
+                        Sesticisli = 0,
+                        Ctyrcisli = 0
+                    };
+                }
             }
             else
             {

@@ -1,0 +1,195 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using EvneLio.CandidateList.Classes;
+
+namespace EvneLio.CandidateList
+{
+    /// <summary>
+    /// Print preview of the list. PrintTyp is the evidence type index and selects the layout:
+    /// 0 and 1 print the training header and the vehicles, 2 the exam header with exam kinds.
+    /// </summary>
+    public partial class fPrint : Form
+    {
+        /// <summary>
+        /// One printed row: the cells start at the given offsets (hundredths of an inch from the
+        /// left margin); the last cell runs to the right margin.
+        /// </summary>
+        private class PrintLine
+        {
+            public string[] Cells;
+            public int[] Columns;
+            public Font Font;
+        }
+
+        private static readonly Font fontTitle = new Font("Tahoma", 12F, FontStyle.Bold);
+        private static readonly Font fontBold = new Font("Tahoma", 8.25F, FontStyle.Bold);
+        private static readonly Font fontText = new Font("Tahoma", 8.25F);
+
+        private static readonly string[] candidateHeader = { "Č.", "Příjmení, jméno, titul", "Datum nar. / RČ", "Adresa", "Vlastní ŘO", "Žádá o ŘO", "Poznámka" };
+        private static readonly int[] candidateColumns = { 0, 30, 240, 370, 640, 740, 840 };
+        private static readonly string[] examHeader = { "Č.", "Příjmení, jméno, titul", "Datum nar. / RČ", "Adresa", "Vlastní ŘO", "Žádá o ŘO", "Druh zkoušky", "Typ testu", "Poznámka" };
+        private static readonly int[] examColumns = { 0, 30, 210, 320, 530, 600, 670, 870, 950 };
+        private static readonly string[] vehicleHeader = { "Č.", "Tovární značka a typ", "RZ vozidla" };
+        private static readonly int[] vehicleColumns = { 0, 30, 330 };
+
+        private List<PrintLine> lines = new List<PrintLine>();
+        private int nextLine;
+        private int pageCount;
+
+        public XmlDocument XmlDocPrint { get; set; }
+        public int PrintTyp { get; set; }
+
+        public fPrint()
+        {
+            InitializeComponent();
+        }
+
+        private void fPrint_Load(object sender, EventArgs e)
+        {
+            lines = BuildLines();
+            ppcPreview.Document = pdPrint;
+        }
+
+        private void AddLine(List<PrintLine> list, Font font, int[] columns, params string[] cells)
+        {
+            list.Add(new PrintLine { Cells = cells, Columns = columns, Font = font });
+        }
+
+        private static readonly int[] fullWidth = { 0 };
+
+        private List<PrintLine> BuildLines()
+        {
+            var list = new List<PrintLine>();
+            XmlNode school = XmlDocPrint.SelectSingleNode("/root/carschool");
+            string ext = Utl.NodeValGet(school, "ext");
+
+            AddLine(list, fontTitle, fullWidth, TypEvidence.GetList()[PrintTyp].Name);
+            AddLine(list, fontText, fullWidth, "Číslo autoškoly : " + Utl.NodeValGet(school, "number") + (ext.Length > 0 ? " / " + ext : ""));
+            AddLine(list, fontText, fullWidth, "Název autoškoly : " + Utl.NodeValGet(school, "name"));
+            if (PrintTyp == 2)
+            {
+                AddLine(list, fontText, fullWidth, "Pořadové číslo seznamu : " + Utl.NodeValGet(school, "ordernumber"));
+                AddLine(list, fontText, fullWidth, "Datum zkoušky : " + Utl.NodeValGet(school, "examdate"));
+                AddLine(list, fontText, fullWidth, "Místo konání zkoušky : " + Utl.NodeValGet(school, "examplace"));
+            }
+            else
+            {
+                AddLine(list, fontText, fullWidth, "Druh výuky a výcviku : " + Utl.NodeValGet(school, "teachname"));
+                AddLine(list, fontText, fullWidth, "Forma : " + Utl.NodeValGet(school, "form"));
+                AddLine(list, fontText, fullWidth, "Datum zahájení : " + Utl.NodeValGet(school, "examdate"));
+                AddLine(list, fontText, fullWidth, "Adresa konání výuky : " + Utl.NodeValGet(school, "place"));
+                var terms = XmlDocPrint.SelectNodes("/root/carschool/isp/term").Cast<XmlNode>().Select(t => t.InnerText).ToArray();
+                if (terms.Length > 0)
+                    AddLine(list, fontText, fullWidth, "Termíny ISP : " + string.Join(", ", terms));
+            }
+
+            AddLine(list, fontText, fullWidth, "");
+            int[] columns = PrintTyp == 2 ? examColumns : candidateColumns;
+            AddLine(list, fontBold, columns, PrintTyp == 2 ? examHeader : candidateHeader);
+            foreach (XmlNode p in XmlDocPrint.SelectNodes("/root/participants/participant"))
+            {
+                if (Utl.NodeValGet(p, "id").Length == 0)
+                    continue;
+
+                var cells = new List<string>
+                {
+                    Utl.NodeValGet(p, "id"),
+                    (Utl.NodeValGet(p, "surname") + " " + Utl.NodeValGet(p, "firstname") + " " + Utl.NodeValGet(p, "degree")).Trim(),
+                    (Utl.NodeValGet(p, "dateofbirth") + " / " + Utl.NodeValGet(p, "birthnumber")).Trim(' ', '/'),
+                    Utl.NodeValGet(p, "street") + " " + Utl.NodeValGet(p, "streetnumber") + ", " + Utl.NodeValGet(p, "postcode") + " " + Utl.NodeValGet(p, "city"),
+                    Utl.NodeValGet(p, "licensenone") == "none" ? "nevlastní" : Utl.NodeValGet(p, "license"),
+                    Utl.NodeValGet(p, "licenserequested")
+                };
+                if (PrintTyp == 2)
+                {
+                    string code = Utl.NodeValGet(p, "testtype");
+                    var druh = DruhZkousky.GetList(2).FirstOrDefault(d => d.Code == code);
+                    cells.Add(((druh != null ? druh.Name : code) + " " + Utl.NodeValGet(p, "typeexamext")).Trim());
+                    cells.Add(Utl.NodeValGet(p, "typeexam"));
+                }
+                cells.Add(Utl.NodeValGet(p, "note"));
+                AddLine(list, fontText, columns, cells.ToArray());
+            }
+
+            if (PrintTyp != 2)
+            {
+                AddLine(list, fontText, fullWidth, "");
+                AddLine(list, fontBold, fullWidth, "Seznam cvičných vozidel k provádění výcviku");
+                AddLine(list, fontBold, vehicleColumns, vehicleHeader);
+                foreach (XmlNode v in XmlDocPrint.SelectNodes("/root/vehicles/vehicle"))
+                {
+                    if (Utl.NodeValGet(v, "vid").Length > 0)
+                        AddLine(list, fontText, vehicleColumns, Utl.NodeValGet(v, "vid"), Utl.NodeValGet(v, "vehicletype"), Utl.NodeValGet(v, "vehiclerz"));
+                }
+            }
+            return list;
+        }
+
+        private void pdPrint_BeginPrint(object sender, PrintEventArgs e)
+        {
+            nextLine = 0;
+            pageCount = 0;
+        }
+
+        /// <summary>
+        /// Prints rows from nextLine until the page is full; the rest goes on the next page.
+        /// </summary>
+        private void pdPrint_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            pageCount++;
+            Rectangle m = e.MarginBounds;
+            float y = m.Top;
+            using (var format = new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter })
+            {
+                while (nextLine < lines.Count)
+                {
+                    PrintLine line = lines[nextLine];
+                    float height = line.Font.GetHeight(e.Graphics) + 4;
+                    if (y + height > m.Bottom && y > m.Top)
+                    {
+                        e.HasMorePages = true;
+                        return;
+                    }
+                    for (int i = 0; i < line.Cells.Length; i++)
+                    {
+                        int right = i + 1 < line.Columns.Length ? line.Columns[i + 1] : m.Width;
+                        var cell = new RectangleF(m.Left + line.Columns[i], y, right - line.Columns[i] - 4, height);
+                        e.Graphics.DrawString(line.Cells[i], line.Font, Brushes.Black, cell, format);
+                    }
+                    y += height;
+                    nextLine++;
+                }
+            }
+        }
+
+        private void pdPrint_EndPrint(object sender, PrintEventArgs e)
+        {
+            nudPage.Maximum = Math.Max(1, pageCount);
+            lPages.Text = "z " + pageCount;
+        }
+
+        private void nudPage_ValueChanged(object sender, EventArgs e)
+        {
+            ppcPreview.StartPage = (int)nudPage.Value - 1;
+        }
+
+        private void sbPrint_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new PrintDialog { Document = pdPrint, UseEXDialog = true })
+            {
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                    pdPrint.Print();
+            }
+        }
+
+        private void sbCancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
