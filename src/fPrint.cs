@@ -16,8 +16,8 @@ namespace EvneLio.CandidateList
     public partial class fPrint : Form
     {
         /// <summary>
-        /// One printed row: the cells start at the given offsets (hundredths of an inch from the
-        /// left margin); the last cell runs to the right margin.
+        /// One printed row: the cells start at the given offsets, in thousandths of the printable
+        /// width; the last cell runs to the right margin.
         /// </summary>
         private class PrintLine
         {
@@ -27,15 +27,15 @@ namespace EvneLio.CandidateList
         }
 
         private static readonly Font fontTitle = new Font("Tahoma", 12F, FontStyle.Bold);
-        private static readonly Font fontBold = new Font("Tahoma", 8.25F, FontStyle.Bold);
-        private static readonly Font fontText = new Font("Tahoma", 8.25F);
+        private static readonly Font fontBold = new Font("Tahoma", 7F, FontStyle.Bold);
+        private static readonly Font fontText = new Font("Tahoma", 7F);
 
         private static readonly string[] candidateHeader = { "Č.", "Příjmení, jméno, titul", "Datum nar. / RČ", "Adresa", "Vlastní ŘO", "Žádá o ŘO", "Poznámka" };
-        private static readonly int[] candidateColumns = { 0, 30, 240, 370, 640, 740, 840 };
+        private static readonly int[] candidateColumns = { 0, 40, 270, 420, 680, 780, 880 };
         private static readonly string[] examHeader = { "Č.", "Příjmení, jméno, titul", "Datum nar. / RČ", "Adresa", "Vlastní ŘO", "Žádá o ŘO", "Druh zkoušky", "Typ testu", "Poznámka" };
-        private static readonly int[] examColumns = { 0, 30, 210, 320, 530, 600, 670, 870, 950 };
+        private static readonly int[] examColumns = { 0, 35, 215, 330, 520, 590, 660, 850, 930 };
         private static readonly string[] vehicleHeader = { "Č.", "Tovární značka a typ", "RZ vozidla" };
-        private static readonly int[] vehicleColumns = { 0, 30, 330 };
+        private static readonly int[] vehicleColumns = { 0, 40, 500 };
 
         private List<PrintLine> lines = new List<PrintLine>();
         private int nextLine;
@@ -157,8 +157,9 @@ namespace EvneLio.CandidateList
                     }
                     for (int i = 0; i < line.Cells.Length; i++)
                     {
-                        int right = i + 1 < line.Columns.Length ? line.Columns[i + 1] : m.Width;
-                        var cell = new RectangleF(m.Left + line.Columns[i], y, right - line.Columns[i] - 4, height);
+                        float left = m.Left + line.Columns[i] * m.Width / 1000f;
+                        float right = m.Left + (i + 1 < line.Columns.Length ? line.Columns[i + 1] : 1000) * m.Width / 1000f;
+                        var cell = new RectangleF(left, y, right - left - 4, height);
                         e.Graphics.DrawString(line.Cells[i], line.Font, Brushes.Black, cell, format);
                     }
                     y += height;
@@ -183,7 +184,12 @@ namespace EvneLio.CandidateList
             using (var dlg = new PrintDialog { Document = pdPrint, UseEXDialog = true })
             {
                 if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    // The preview leaves its own controller on the document; printing goes to
+                    // the printer again.
+                    pdPrint.PrintController = new StandardPrintController();
                     pdPrint.Print();
+                }
             }
         }
 
