@@ -142,29 +142,33 @@ namespace EvneLio.CandidateList
         private void pdPrint_PrintPage(object sender, PrintPageEventArgs e)
         {
             pageCount++;
-            Rectangle m = e.MarginBounds;
+            // Everything is placed in points: Mono's printer surface places text in points
+            // whatever the page unit is, so the page unit is set to match.
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            var m = new RectangleF(e.MarginBounds.Left * 0.72f, e.MarginBounds.Top * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
             float y = m.Top;
-            using (var format = new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter })
+            while (nextLine < lines.Count)
             {
-                while (nextLine < lines.Count)
+                PrintLine line = lines[nextLine];
+                float height = e.Graphics.MeasureString("Ž", line.Font).Height + 2;
+                if (y + height > m.Bottom && y > m.Top)
                 {
-                    PrintLine line = lines[nextLine];
-                    float height = line.Font.GetHeight(e.Graphics) + 4;
-                    if (y + height > m.Bottom && y > m.Top)
-                    {
-                        e.HasMorePages = true;
-                        return;
-                    }
-                    for (int i = 0; i < line.Cells.Length; i++)
-                    {
-                        float left = m.Left + line.Columns[i] * m.Width / 1000f;
-                        float right = m.Left + (i + 1 < line.Columns.Length ? line.Columns[i + 1] : 1000) * m.Width / 1000f;
-                        var cell = new RectangleF(left, y, right - left - 4, height);
-                        e.Graphics.DrawString(line.Cells[i], line.Font, Brushes.Black, cell, format);
-                    }
-                    y += height;
-                    nextLine++;
+                    e.HasMorePages = true;
+                    return;
                 }
+                for (int i = 0; i < line.Cells.Length; i++)
+                {
+                    float left = m.Left + line.Columns[i] * m.Width / 1000f;
+                    float right = m.Left + (i + 1 < line.Columns.Length ? line.Columns[i + 1] : 1000) * m.Width / 1000f;
+                    // Mono's printer surface drops text drawn into a layout rectangle, so the text
+                    // is cut to the cell width and drawn at a point.
+                    string text = line.Cells[i];
+                    while (text.Length > 0 && e.Graphics.MeasureString(text, line.Font).Width > right - left - 4)
+                        text = text.Substring(0, text.Length - 1);
+                    e.Graphics.DrawString(text, line.Font, Brushes.Black, left, y);
+                }
+                y += height;
+                nextLine++;
             }
         }
 
