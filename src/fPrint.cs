@@ -27,8 +27,8 @@ namespace EvneLio.CandidateList
         }
 
         private static readonly Font fontTitle = new Font("Tahoma", 12F, FontStyle.Bold);
-        private static readonly Font fontBold = new Font("Tahoma", 7F, FontStyle.Bold);
-        private static readonly Font fontText = new Font("Tahoma", 7F);
+        private static readonly Font fontBold = new Font("Tahoma", 8F, FontStyle.Bold);
+        private static readonly Font fontText = new Font("Tahoma", 8F);
 
         private static readonly string[] candidateHeader = { "Č.", "Příjmení, jméno, titul", "Datum nar. / RČ", "Adresa", "Vlastní ŘO", "Žádá o ŘO", "Poznámka" };
         private static readonly int[] candidateColumns = { 0, 40, 270, 420, 680, 780, 880 };
@@ -142,15 +142,19 @@ namespace EvneLio.CandidateList
         private void pdPrint_PrintPage(object sender, PrintPageEventArgs e)
         {
             pageCount++;
-            // Everything is placed in points: Mono's printer surface places text in points
-            // whatever the page unit is, so the page unit is set to match.
-            e.Graphics.PageUnit = GraphicsUnit.Point;
-            var m = new RectangleF(e.MarginBounds.Left * 0.72f, e.MarginBounds.Top * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
+            // Mono's printer surface places text in points whatever the page unit is; in points
+            // scaled by 0.72, positions and text come out in 1/100 inch as on the preview.
+            if (pdPrint.PrintController is StandardPrintController)
+            {
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                e.Graphics.ScaleTransform(0.72f, 0.72f);
+            }
+            Rectangle m = e.MarginBounds;
             float y = m.Top;
             while (nextLine < lines.Count)
             {
                 PrintLine line = lines[nextLine];
-                float height = e.Graphics.MeasureString("Ž", line.Font).Height + 2;
+                float height = line.Font.GetHeight(100f) + 3;
                 if (y + height > m.Bottom && y > m.Top)
                 {
                     e.HasMorePages = true;
