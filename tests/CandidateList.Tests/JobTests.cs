@@ -17,22 +17,9 @@ using Xunit;
 namespace CandidateList.Tests
 {
     /// <summary>One test for each job of the main window, driven through its handlers.</summary>
-    public class JobTests : IDisposable
+    public class JobTests : FormTests
     {
         protected fCandidateList main;
-
-        public JobTests()
-        {
-            Ui.Reset();
-        }
-
-        public void Dispose()
-        {
-            Assert.Empty(Ui.Unexpected);
-            Ui.StopDialogs();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                f.Dispose();
-        }
 
         protected fCandidateList Open()
         {
@@ -427,10 +414,16 @@ namespace CandidateList.Tests
                 Ui.Get<TextBox>(d, "tbPassword").Text = "heslo";
                 Ui.Click(d, "sbSave_Click");
             });
+            string oldUser = RegistryUtil.GetKeyCUStr(RegistryUtil.ValueName.ProxyUserName);
+            string oldPassword = RegistryUtil.GetKeyCUStr(RegistryUtil.ValueName.ProxyPassword);
             Ui.Click(main, "tsmiAuthorizeSettings_Click");
+            string storedUser = RegistryUtil.GetKeyCUStr(RegistryUtil.ValueName.ProxyUserName);
+            string storedPassword = RegistryUtil.GetKeyCUStr(RegistryUtil.ValueName.ProxyPassword);
+            RegistryUtil.CreateAndSaveCUKey(RegistryUtil.ValueName.ProxyUserName, oldUser);
+            RegistryUtil.CreateAndSaveCUKey(RegistryUtil.ValueName.ProxyPassword, oldPassword);
             Assert.Equal("KLIC", Program.ConfigGet(Program.ConfigKey.loginkey));
-            Assert.Equal(user, RegistryUtil.GetKeyCUStr(RegistryUtil.ValueName.ProxyUserName));
-            Assert.Equal("heslo", RegistryUtil.GetKeyCUStr(RegistryUtil.ValueName.ProxyPassword));
+            Assert.Equal(user, storedUser);
+            Assert.Equal("heslo", storedPassword);
         }
 
         [Fact]

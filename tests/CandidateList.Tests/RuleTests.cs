@@ -177,20 +177,8 @@ namespace CandidateList.Tests
         }
     }
 
-    public class DialogTests : IDisposable
+    public class DialogTests : FormTests
     {
-        public DialogTests()
-        {
-            Ui.Reset();
-        }
-
-        public void Dispose()
-        {
-            Assert.Empty(Ui.Unexpected);
-            Ui.StopDialogs();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                f.Dispose();
-        }
 
         [Fact]
         public void LicencePickerRules()
@@ -330,18 +318,8 @@ namespace CandidateList.Tests
         }
     }
 
-    public class PrintTests : IDisposable
+    public class PrintTests : FormTests
     {
-        public PrintTests()
-        {
-            Ui.Reset();
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                f.Dispose();
-        }
 
         /// <summary>Every printed row, its cells joined by '|'.</summary>
         internal static string Lines(Form print)

@@ -136,4 +136,22 @@ namespace CandidateList.Tests
             }
         }
     }
+
+    /// <summary>Each test starts on a fresh copy of the config folder and closes every form it opened.</summary>
+    public abstract class FormTests : IDisposable
+    {
+        protected FormTests()
+        {
+            Ui.Reset();
+        }
+
+        public void Dispose()
+        {
+            var unexpected = Ui.Unexpected.ToList();
+            Ui.StopDialogs();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+            Assert.Empty(unexpected);
+        }
+    }
 }
