@@ -30,6 +30,7 @@ namespace EvneLio.CandidateList
         private static readonly Font fontBold = new Font("Tahoma", 8F, FontStyle.Bold);
         private static readonly Font fontText = new Font("Tahoma", 8F);
 
+        private static readonly int[] fullWidth = { 0 };
         private static readonly string[] candidateHeader = { "Č.", "Příjmení, jméno, titul", "Datum nar. / RČ", "Adresa", "Vlastní ŘO", "Žádá o ŘO", "Poznámka" };
         private static readonly int[] candidateColumns = { 0, 40, 270, 420, 680, 780, 880 };
         private static readonly string[] examHeader = { "Č.", "Příjmení, jméno, titul", "Datum nar. / RČ", "Adresa", "Vlastní ŘO", "Žádá o ŘO", "Druh zkoušky", "Typ testu", "Poznámka" };
@@ -59,8 +60,6 @@ namespace EvneLio.CandidateList
         {
             list.Add(new PrintLine { Cells = cells, Columns = columns, Font = font });
         }
-
-        private static readonly int[] fullWidth = { 0 };
 
         private List<PrintLine> BuildLines()
         {

@@ -1,8 +1,6 @@
 using System;
-using System.Collections;
 using System.Configuration;
 using System.Diagnostics;
-using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Net;
