@@ -140,9 +140,12 @@ namespace CandidateList.Tests
             Assert.Equal(new[] { "70 hodin", "35 hodin" }, Program.GetRangeForTestType("Rozšiřující").Select(r => r.Item1));
             Assert.Empty(Program.GetRangeForTestType("Neznámý"));
             Assert.Equal("http://localhost:8731/eTestyS.asmx", Program.ConfigGet(Program.ConfigKey.url));
+            string config = Path.Combine(Ui.Dir, "config", "config.xml");
+            File.WriteAllText(config, File.ReadAllText(config).Replace("<ext />", ""));
             Assert.Equal("", Program.ConfigGet(Program.ConfigKey.ext));
+            Assert.DoesNotContain("<ext", File.ReadAllText(config));
             Program.ConfigSet(Program.ConfigKey.url, "http://jinam");
-            Assert.DoesNotContain("jinam", File.ReadAllText(Path.Combine(Ui.Dir, "config", "config.xml")));
+            Assert.DoesNotContain("jinam", File.ReadAllText(config));
         }
 
         [Fact]
