@@ -17,13 +17,16 @@ namespace EvneLio.CandidateList
     {
         /// <summary>
         /// One printed row: the cells start at the given offsets, in thousandths of the printable
-        /// width; the last cell runs to the right margin.
+        /// width; the last cell runs to the right margin. A row grows by the lines of its
+        /// longest cell.
         /// </summary>
         private class PrintLine
         {
             public string[] Cells;
             public int[] Columns;
             public Font Font;
+            /// <summary>Each cell's text in lines that fit the cell, set when the row is printed.</summary>
+            public List<string>[] Wrapped;
         }
 
         private static readonly Font fontTitle = new Font("Tahoma", 12F, FontStyle.Bold);
@@ -34,7 +37,7 @@ namespace EvneLio.CandidateList
         private static readonly string[] candidateHeader = { "Č.", "Příjmení, jméno, titul", "Datum nar. / RČ", "Adresa", "Vlastní ŘO", "Žádá o ŘO", "Poznámka" };
         private static readonly int[] candidateColumns = { 0, 40, 270, 420, 680, 780, 880 };
         private static readonly string[] examHeader = { "Č.", "Příjmení, jméno, titul", "Datum nar. / RČ", "Adresa", "Vlastní ŘO", "Žádá o ŘO", "Druh zkoušky", "Typ testu", "Poznámka" };
-        private static readonly int[] examColumns = { 0, 35, 215, 330, 520, 590, 660, 850, 930 };
+        private static readonly int[] examColumns = { 0, 30, 160, 285, 450, 525, 595, 765, 850 };
         private static readonly string[] vehicleHeader = { "Č.", "Tovární značka a typ", "RZ vozidla" };
         private static readonly int[] vehicleColumns = { 0, 40, 500 };
 
@@ -153,26 +156,44 @@ namespace EvneLio.CandidateList
             while (nextLine < lines.Count)
             {
                 PrintLine line = lines[nextLine];
-                float height = line.Font.GetHeight(100f) + 3;
+                float[] edges = line.Columns.Select(c => m.Left + c * m.Width / 1000f).Concat(new float[] { m.Right }).ToArray();
+                line.Wrapped = line.Cells.Select((text, i) => Wrap(e.Graphics, text, line.Font, edges[i + 1] - edges[i] - 4)).ToArray();
+                float lineHeight = line.Font.GetHeight(100f);
+                float height = line.Wrapped.Max(w => w.Count) * lineHeight + 3;
                 if (y + height > m.Bottom && y > m.Top)
                 {
                     e.HasMorePages = true;
                     return;
                 }
+                // Mono's printer surface drops text drawn into a layout rectangle, so each line
+                // of a cell is drawn at a point.
                 for (int i = 0; i < line.Cells.Length; i++)
-                {
-                    float left = m.Left + line.Columns[i] * m.Width / 1000f;
-                    float right = m.Left + (i + 1 < line.Columns.Length ? line.Columns[i + 1] : 1000) * m.Width / 1000f;
-                    // Mono's printer surface drops text drawn into a layout rectangle, so the text
-                    // is cut to the cell width and drawn at a point.
-                    string text = line.Cells[i];
-                    while (text.Length > 0 && e.Graphics.MeasureString(text, line.Font).Width > right - left - 4)
-                        text = text.Substring(0, text.Length - 1);
-                    e.Graphics.DrawString(text, line.Font, Brushes.Black, left, y);
-                }
+                    for (int k = 0; k < line.Wrapped[i].Count; k++)
+                        e.Graphics.DrawString(line.Wrapped[i][k], line.Font, Brushes.Black, edges[i], y + k * lineHeight);
                 y += height;
                 nextLine++;
             }
+        }
+
+        /// <summary>
+        /// Splits the text into lines no wider than width, at spaces where a space fits, else
+        /// within a word.
+        /// </summary>
+        private static List<string> Wrap(Graphics g, string text, Font font, float width)
+        {
+            var wrapped = new List<string>();
+            do
+            {
+                int n = text.Length;
+                while (n > 1 && g.MeasureString(text.Substring(0, n), font).Width > width)
+                    n--;
+                int space = n < text.Length ? text.LastIndexOf(' ', n) : -1;
+                if (space > 0)
+                    n = space;
+                wrapped.Add(text.Substring(0, n));
+                text = text.Substring(n).TrimStart();
+            } while (text.Length > 0);
+            return wrapped;
         }
 
         private void pdPrint_EndPrint(object sender, PrintEventArgs e)

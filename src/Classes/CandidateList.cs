@@ -656,7 +656,11 @@ namespace EvneLio.CandidateList.Classes
         /// </summary>
         public void LoadFromFile(string fileName)
 		{
-            this.Load(fileName);
+            // XmlDocument.Load empties the document before it reads, so the file is read into a
+            // document of its own first: a file that is not XML leaves the list as it was.
+            var file = new XmlDocument();
+            file.Load(fileName);
+            this.Load(new XmlNodeReader(file));
 
             XmlNode xmlCandidate = this.CreateElement("participant");
             xmlCandidate.InnerXml = this.emptyCandidateString;

@@ -239,6 +239,11 @@ namespace CandidateList.Tests
         {
             Open();
             AddRows("Novák");
+            XmlNode x = Program.CandidateList.GetCandidate("1");
+            string[] values = { "dateofbirth", "1.1.1990", "birthnumber", "9001011239", "street", "Hlavní", "streetnumber", "12", "postcode", "11000", "city", "Praha",
+                "license", "B,C", "licenserequested", "C+E,D", "note", "Poznámka k uchazeči o čtyřiceti znacích." };
+            for (int i = 0; i < values.Length; i += 2)
+                Utl.NodeValSet(x, values[i], values[i + 1]);
             Ui.Get<TextBox>(main, "tbPlace").Text = "Praha 4";
             string text = null;
             int pages = 0;
@@ -247,7 +252,7 @@ namespace CandidateList.Tests
 
             Assert.Contains(TypEvidence.GetList()[0].Name, text);
             Assert.Contains("Adresa konání výuky : Praha 4", text);
-            Assert.Contains("1|Novák Jan|", text);
+            Assert.Contains("1|Novák Jan|1.1.1990 / 9001011239|Hlavní 12, 11000 Praha|B,C|C+E,D|Poznámka k uchazeči o čtyřiceti znacích.", text);
             Assert.Contains("RZ vozidla", text);
             Assert.Equal(1, pages);
         }
@@ -357,12 +362,7 @@ namespace CandidateList.Tests
             main.Dispose();
             Ui.Reset();
             Open();
-            Ui.OnDialogs(d =>
-            {
-                var name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Ui.Get<OpenFileDialog>(main, "ofdOpen"));
-                name.Text = file;
-                Ui.Press(d, "Open");
-            }, Answer("OK"));
+            Ui.OnDialogs(OpenFile(file), Answer("OK"));
             Ui.Click(main, "tsmiOpen_Click");
 
             Assert.Equal(2, Ui.Get<ComboBox>(main, "tbEvidence").SelectedIndex);
@@ -370,6 +370,37 @@ namespace CandidateList.Tests
             Assert.Equal(new DateTime(2027, 1, 5), Ui.Get<DateTimePicker>(main, "dtpExamDate").Value.Date);
             Assert.Equal("Novák", Cell(0, "LastName"));
             Assert.Equal(1, Grid().RowCount);
+        }
+
+        Action<Form> OpenFile(string file)
+        {
+            return d =>
+            {
+                var name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Ui.Get<OpenFileDialog>(main, "ofdOpen"));
+                name.Text = file;
+                Ui.Press(d, "Open");
+            };
+        }
+
+        [Fact]
+        public void OpenOfNonListKeepsListWorking()
+        {
+            string dir = Folder();
+            Open();
+            Ui.Get<TextBox>(main, "tbPlace").Text = "Praha 4";
+            AddRows("Novák");
+            string file = Path.Combine(Ui.Dir, "text.xml");
+            File.WriteAllText(file, "Toto neni seznam");
+            Ui.OnDialogs(Answer("Yes"), OpenFile(file), Answer("OK"));
+            Ui.Click(main, "tsmiOpen_Click");
+            Assert.Contains("Při otevírání souboru se vyskytla chyba.", Ui.Messages.Last());
+
+            AddRows("Svoboda");
+            Ui.OnDialogs(d => Ui.Click(d, "sbSave_Click"), Answer("OK"));
+            Ui.Click(main, "sbCreate_Click");
+            var saved = new XmlDocument();
+            saved.Load(Directory.GetFiles(dir).Single());
+            Assert.Equal("Novák|Svoboda", string.Join("|", saved.SelectNodes("/root/participants/participant/surname").Cast<XmlNode>().Select(n => n.InnerText)));
         }
 
         [Fact]

@@ -331,12 +331,20 @@ namespace CandidateList.Tests
             return string.Join("\n", lines.Cast<object>().Select(l => string.Join("|", Ui.Get<string[]>(l, "Cells"))));
         }
 
+        /// <summary>Prints to the preview, checks that no cell was cut, and counts the pages.</summary>
         internal static int Pages(Form print)
         {
             var pd = Ui.Get<PrintDocument>(print, "pdPrint");
             var preview = new PreviewPrintController();
             pd.PrintController = preview;
             pd.Print();
+            foreach (object line in (IEnumerable)Ui.Get<object>(print, "lines"))
+            {
+                string[] cells = Ui.Get<string[]>(line, "Cells");
+                var wrapped = Ui.Get<IList[]>(line, "Wrapped");
+                for (int i = 0; i < cells.Length; i++)
+                    Assert.Equal(cells[i].Replace(" ", ""), string.Concat(wrapped[i].Cast<string>()).Replace(" ", ""));
+            }
             return preview.GetPreviewPageInfo().Length;
         }
 
