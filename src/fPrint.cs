@@ -37,7 +37,7 @@ namespace EvneLio.CandidateList
         private static readonly string[] candidateHeader = { "Č.", "Příjmení, jméno, titul", "Datum nar. / RČ", "Adresa", "Vlastní ŘO", "Žádá o ŘO", "Poznámka" };
         private static readonly int[] candidateColumns = { 0, 40, 270, 420, 680, 780, 880 };
         private static readonly string[] examHeader = { "Č.", "Příjmení, jméno, titul", "Datum nar. / RČ", "Adresa", "Vlastní ŘO", "Žádá o ŘO", "Druh zkoušky", "Typ testu", "Poznámka" };
-        private static readonly int[] examColumns = { 0, 30, 160, 285, 450, 525, 595, 765, 850 };
+        private static readonly int[] examColumns = { 0, 30, 160, 285, 450, 525, 595, 750, 860 };
         private static readonly string[] vehicleHeader = { "Č.", "Tovární značka a typ", "RZ vozidla" };
         private static readonly int[] vehicleColumns = { 0, 40, 500 };
 
