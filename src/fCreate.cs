@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.ServiceModel;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 
 using EvneLio.CandidateList.Classes;
@@ -180,6 +181,9 @@ namespace EvneLio.CandidateList
 
                     if (ok && chbSendToServer.Checked)
                     {
+                        // Mono's WCF client at times waits out its timeout when it is called under
+                        // the Windows Forms synchronization context, so the upload runs without it.
+                        SynchronizationContext context = SynchronizationContext.Current;
                         try
                         {
                             frm.SetText("Odesílání na server MD...");
@@ -225,6 +229,7 @@ namespace EvneLio.CandidateList
 
                             // The upload reads InnerXml after the removal above, so it sends the
                             // same content that was written to the file.
+                            SynchronizationContext.SetSynchronizationContext(null);
                             RequestResult result = cli.UploadCandidateList(Program.CandidateList.SchoolNumber, p_lk,
                                                                            Convert.ToBase64String(
                                                                                Encoding.UTF8.GetBytes(
@@ -248,6 +253,10 @@ namespace EvneLio.CandidateList
                             MessageBox.Show("Soubor se nepodařilo přenést na server MD.\n\n" + ex.Message, "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                             ok = false;
+                        }
+                        finally
+                        {
+                            SynchronizationContext.SetSynchronizationContext(context);
                         }
                     }
 
