@@ -379,7 +379,8 @@ namespace EvneLio.CandidateList
                     }
                 }
 
-                if (lRequestedDrivingLicense.Text.Trim().Length == 0)
+                // Required only while the exam shows the picker (ZadaO != 0).
+                if (sbRequestedLicense.Visible && lRequestedDrivingLicense.Text.Trim().Length == 0)
                 {
                     this.ActiveControl = sbRequestedLicense;
                     throw new Exception("Není vyplněno pole 'Pro skupiny vozidel'.");
@@ -523,7 +524,7 @@ namespace EvneLio.CandidateList
                         // Converts the "dd.MM.yyyy" string from GetBirthDateFromBirthNumber into
                         // the "d.M.yyyy" form the caller uses. For example, 05.03.1990 becomes
                         // 5.3.1990.
-                        birthDate = DateTime.Parse(_birthDate).ToString("d.M.yyyy", CultureInfo.InvariantCulture);
+                        birthDate = DateTime.ParseExact(_birthDate, "dd.MM.yyyy", CultureInfo.InvariantCulture).ToString("d.M.yyyy", CultureInfo.InvariantCulture);
                     }
                 }
                 else if (dtpDateOfBirth.CustomFormat.Trim().Length > 0)
@@ -731,8 +732,8 @@ namespace EvneLio.CandidateList
                     cbCurrentDLNone.Visible = true;
                 }
 
-                // Exams that take no requested groups clear any earlier selection. ValidateForm
-                // still requires lRequestedDrivingLicense to be non-empty, however.
+                // Exams that take no requested groups clear any earlier selection, and
+                // ValidateForm then asks for none.
                 if (zkouska.ZadaO == 0)
                 {
                     sbRequestedLicense.Visible = false;
@@ -802,6 +803,8 @@ namespace EvneLio.CandidateList
                 {
                     lbTypTestu.Visible = false;
                     cbTypTestu.Visible = false;
+                    // A hidden test type, and with it the range, is not returned to the caller.
+                    cbTypTestu.SelectedIndex = -1;
                 }
             }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Net;
 using System.ServiceModel;
 using System.Text;
 using System.Threading;
@@ -103,7 +104,9 @@ namespace EvneLio.CandidateList
                     //heledá se vhodný název souboru
                     string schoolext = string.IsNullOrEmpty(schoolExt) ? string.Empty : "_" + schoolExt;
 
-                    string filename = Path.Combine(outputPath, datum.ToString("yyyyMMdd") + "_" + schoolNumber + schoolext + "_{0}.xml");
+                    // Braces in the folder or school number are doubled so that String.Format
+                    // below reads them as text.
+                    string filename = Path.Combine(outputPath, datum.ToString("yyyyMMdd") + "_" + schoolNumber + schoolext).Replace("{", "{{").Replace("}", "}}") + "_{0}.xml";
 
                     string str = String.Empty;
 
@@ -184,6 +187,7 @@ namespace EvneLio.CandidateList
                         // Mono's WCF client at times waits out its timeout when it is called under
                         // the Windows Forms synchronization context, so the upload runs without it.
                         SynchronizationContext context = SynchronizationContext.Current;
+                        eTestySSoapClient cli = null;
                         try
                         {
                             frm.SetText("Odesílání na server MD...");
@@ -219,12 +223,16 @@ namespace EvneLio.CandidateList
                                 bind.Security.Transport.ClientCredentialType = HttpClientCredentialType.Windows;
                             }
 
-                            eTestySSoapClient cli = new eTestySSoapClient(bind, ep);
+                            cli = new eTestySSoapClient(bind, ep);
 
                             if (!string.IsNullOrEmpty(p_user))
                             {
                                 cli.ClientCredentials.UserName.UserName = p_user;
                                 cli.ClientCredentials.UserName.Password = p_pass;
+                                // The stored user name and password are the proxy's. The client
+                                // credentials answer only the server, so the proxy the binding
+                                // uses (the default one) gets them too.
+                                WebRequest.DefaultWebProxy.Credentials = new NetworkCredential(p_user, p_pass);
                             }
 
                             // The upload reads InnerXml after the removal above, so it sends the
@@ -257,6 +265,12 @@ namespace EvneLio.CandidateList
                         finally
                         {
                             SynchronizationContext.SetSynchronizationContext(context);
+                            // The request has been answered or has failed, so the channel is
+                            // released either way.
+                            if (cli != null)
+                            {
+                                cli.Abort();
+                            }
                         }
                     }
 

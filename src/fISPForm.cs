@@ -69,7 +69,12 @@ namespace EvneLio.CandidateList
             }));
             cal.BoldedDates = dates.ToArray();
             pSelected.SuspendLayout();
+            var oldLabels = pSelected.Controls.Cast<Control>().ToArray();
             pSelected.Controls.Clear();
+            foreach (Control label in oldLabels)
+            {
+                label.Dispose();
+            }
             // Each label sits directly under the previous one; the panel height becomes the sum of
             // label heights, so px can scroll when the list is long.
             int top = 0;

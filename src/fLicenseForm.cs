@@ -59,11 +59,12 @@ namespace EvneLio.CandidateList
 
                     }
                     clbLicenses.Items.AddRange(licensePositions);
-                    // An item is pre-checked only if a value from the label matches it exactly.
-                    // Values that don't match are ignored and are lost on the next save.
+                    // An item is pre-checked when its code, the text before the first space as
+                    // sbSelect_Click stores it, matches a value from the label. Values that match
+                    // no item are ignored and are lost on the next save.
                     foreach (string ro in sourceLabel.Text.Split(','))
                     {
-                        int index = clbLicenses.Items.IndexOf(ro);
+                        int index = Array.FindIndex(licensePositions, x => x.Split(' ')[0].Trim() == ro);
                         if (index > -1)
                         {
                             clbLicenses.SetItemChecked(index, true);

@@ -62,14 +62,13 @@ namespace EvneLio.CandidateList.Classes
 
 			if (node == null)
 			{
-				// An XPath with a predicate such as participant[id='3'] would be created as an
-				// element with that literal name. So a lookup that finds nothing must not reach
-				// this branch, but GetCandidate and RemoveCandidate do reach it.
+				// An XPath with a predicate such as participant[id='3'] cannot be created as an
+				// element, so a lookup such as GetCandidate that finds nothing returns null.
 				string[] parts = xpath.Split(new char[] {'/'}, StringSplitOptions.RemoveEmptyEntries); 
 	
 				// A single step, or a path not starting at root, is never auto-created and returns
 				// null as before.
-				if (parts.Length <= 1)
+				if (parts.Length <= 1 || xpath.Contains("["))
 				{
 					return null;
 				}

@@ -30,9 +30,11 @@ namespace EvneLio.CandidateList.Classes
         {
             try
             {
-                // CreateSubKey opens the key if it exists or creates it. The returned key is not
-                // disposed here.
-                root.CreateSubKey(key).SetValue(valueName, value);
+                // CreateSubKey opens the key if it exists or creates it.
+                using (RegistryKey subKey = root.CreateSubKey(key))
+                {
+                    subKey.SetValue(valueName, value);
+                }
             }
             catch (Exception ex)
             {
@@ -77,7 +79,10 @@ namespace EvneLio.CandidateList.Classes
             {
                 // A missing key yields null through the null-conditional operator instead of
                 // throwing. A missing value name also yields null.
-                return root.OpenSubKey(key)?.GetValue(valueName);
+                using (RegistryKey subKey = root.OpenSubKey(key))
+                {
+                    return subKey?.GetValue(valueName);
+                }
             }
             catch (Exception ex)
             {

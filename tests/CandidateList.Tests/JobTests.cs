@@ -6,6 +6,8 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using EvneLio.CandidateList;
@@ -298,6 +300,51 @@ namespace CandidateList.Tests
             config.AppSettings.Settings["url"].Value = url;
         }
 
+        /// <summary>
+        /// A forward proxy on loopback that answers 407 until a request carries Basic credentials
+        /// `credentials`, then passes that connection on to the stand-in, which knows itself as
+        /// localhost on `port`.
+        /// </summary>
+        static TcpListener Proxy(string authority, int port, string credentials)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            string expected = "Proxy-Authorization: Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(credentials));
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    TcpClient client;
+                    try { client = listener.AcceptTcpClient(); }
+                    catch (SocketException) { return; }
+                    new Thread(() =>
+                    {
+                        var stream = client.GetStream();
+                        string header = "";
+                        for (int b; !header.EndsWith("\r\n\r\n") && (b = stream.ReadByte()) >= 0; )
+                            header += (char)b;
+                        if (!header.Contains(expected))
+                        {
+                            byte[] refusal = Encoding.ASCII.GetBytes("HTTP/1.1 407 Proxy Authentication Required\r\nProxy-Authenticate: Basic realm=\"proxy\"\r\nContent-Length: 0\r\nConnection: close\r\n\r\n");
+                            stream.Write(refusal, 0, refusal.Length);
+                            client.Close();
+                            return;
+                        }
+                        var server = new TcpClient();
+                        server.Connect(IPAddress.Loopback, port);
+                        var upstream = server.GetStream();
+                        byte[] head = Encoding.ASCII.GetBytes(header.Replace("http://" + authority, "").Replace("Host: " + authority, "Host: localhost:" + port));
+                        upstream.Write(head, 0, head.Length);
+                        new Thread(() => { try { stream.CopyTo(upstream); } catch (IOException) { } }) { IsBackground = true }.Start();
+                        try { upstream.CopyTo(stream); } catch (IOException) { }
+                        client.Close();
+                        server.Close();
+                    }) { IsBackground = true }.Start();
+                }
+            }) { IsBackground = true }.Start();
+            return listener;
+        }
+
         [Fact]
         public void SendUploadsListToService()
         {
@@ -310,6 +357,10 @@ namespace CandidateList.Tests
             string stub = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/eTestyS/bin/Debug/net48/eTestySStub.exe"));
             string url = Program.ConfigGet(Program.ConfigKey.url);
             SetUrl("http://localhost:" + port + "/eTestyS.asmx");
+            TcpListener proxy = null;
+            IWebProxy defaultProxy = WebRequest.DefaultWebProxy;
+            string oldUser = RegistryUtil.GetKeyCUStr(RegistryUtil.ValueName.ProxyUserName);
+            string oldPassword = RegistryUtil.GetKeyCUStr(RegistryUtil.ValueName.ProxyPassword);
             using (var service = Process.Start(new ProcessStartInfo("mono", "\"" + stub + "\" " + port + " \"" + received + "\" 123456=KLIC") { UseShellExecute = false, RedirectStandardOutput = true }))
             {
                 try
@@ -339,11 +390,28 @@ namespace CandidateList.Tests
                     string uploaded = Directory.GetFiles(received).Single();
                     string saved = Directory.GetFiles(dir).OrderBy(f => f).Last();
                     Assert.Equal(File.ReadAllText(saved), File.ReadAllText(uploaded));
+
+                    // Through a proxy that asks for the user name and password stored in
+                    // Nastavení / Připojení; the service's name is known only to the proxy.
+                    SetUrl("http://etestys.test:" + port + "/eTestyS.asmx");
+                    proxy = Proxy("etestys.test:" + port, port, "uzivatel:heslo");
+                    WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)proxy.LocalEndpoint).Port);
+                    RegistryUtil.CreateAndSaveCUKey(RegistryUtil.ValueName.ProxyUserName, "uzivatel");
+                    RegistryUtil.CreateAndSaveCUKey(RegistryUtil.ValueName.ProxyPassword, "heslo");
+                    AddRows("Dvořák");
+                    Ui.OnDialogs(send, Answer("OK"));
+                    Ui.Click(main, "sbCreate_Click");
+                    Assert.Contains("Soubor byl odeslán na server MD.", Ui.Messages.Last());
+                    Assert.Equal(2, Directory.GetFiles(received).Length);
                 }
                 finally
                 {
                     service.Kill();
                     SetUrl(url);
+                    proxy?.Stop();
+                    WebRequest.DefaultWebProxy = defaultProxy;
+                    RegistryUtil.CreateAndSaveCUKey(RegistryUtil.ValueName.ProxyUserName, oldUser);
+                    RegistryUtil.CreateAndSaveCUKey(RegistryUtil.ValueName.ProxyPassword, oldPassword);
                 }
             }
         }

@@ -80,6 +80,9 @@ namespace CandidateList.Tests
             Assert.Equal(4, cl.RecalculateId());
             Assert.Equal("1 2 3", string.Join(" ", cl.DataView.Cast<System.Data.DataRowView>().Select(r => r["id"])));
             cl.RemoveCandidate("1");
+            cl.RemoveCandidate("9");
+            cl.RemoveVehicle("9");
+            Assert.Null(cl.GetCandidate("9"));
             Assert.Equal("B:1 C:2", string.Join(" ", cl.DataView.Cast<System.Data.DataRowView>().Select(r => r["surname"] + ":" + r["id"])));
 
             XmlNode v = null;
@@ -200,6 +203,9 @@ namespace CandidateList.Tests
             clb.SetItemChecked(0, false);
             Ui.Click(picker, "sbSelect_Click");
             Assert.Equal("D", label.Text);
+            picker = new fLicenseForm(ref label, "Skupiny", false, true, fLicenseForm.LicensesType.RequestedLicenses);
+            picker.Show();
+            Assert.Equal(new object[] { "D autobus" }, Ui.Get<CheckedListBox>(picker, "clbLicenses").CheckedItems.Cast<object>());
         }
 
         static fCandidate Applicant()
