@@ -59,12 +59,12 @@ namespace EvneLio.CandidateList
 
                     }
                     clbLicenses.Items.AddRange(licensePositions);
-                    // An item is pre-checked when its code, the text before the first space as
-                    // sbSelect_Click stores it, matches a value from the label. Values that match
-                    // no item are ignored and are lost on the next save.
+                    // An item is pre-checked when its code, as sbSelect_Click stores it, matches
+                    // a value from the label. Values that match no item are ignored and are lost
+                    // on the next save.
                     foreach (string ro in sourceLabel.Text.Split(','))
                     {
-                        int index = Array.FindIndex(licensePositions, x => x.Split(' ')[0].Trim() == ro);
+                        int index = Array.FindIndex(licensePositions, x => Code(x) == ro);
                         if (index > -1)
                         {
                             clbLicenses.SetItemChecked(index, true);
@@ -99,7 +99,7 @@ namespace EvneLio.CandidateList
                 {
                     // Only the text before the first space is kept, so an item "C1 xyz" is stored
                     // as "C1".
-                    var roFlag = ((string)clbLicenses.Items[i]).Split(' ')[0].Trim();
+                    var roFlag = Code((string)clbLicenses.Items[i]);
                     ro.Add(roFlag);
                     if (roFlag.StartsWith("B")) B = true;
                     if (roFlag.StartsWith("D")) D = true;
@@ -115,6 +115,14 @@ namespace EvneLio.CandidateList
             // If nothing is checked, the label becomes an empty string.
             sourceLabel.Text = string.Join(",", ro);
             DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>
+        /// The code of a listed category: the text before the first space.
+        /// </summary>
+        private static string Code(string item)
+        {
+            return item.Split(' ')[0].Trim();
         }
 
         private void sbStorno_Click(object sender, EventArgs e)
