@@ -136,7 +136,7 @@ namespace EvneLio.CandidateList
 
             if ((sender as TextBox).Text.Length > 0)
             {
-                int selectionStart = (sender as TextBox).SelectionStart = (sender as TextBox).SelectionStart;
+                int selectionStart = (sender as TextBox).SelectionStart;
                 (sender as TextBox).Text = Regex.Replace((sender as TextBox).Text, @"\d", "");
                 (sender as TextBox).Text = ((sender as TextBox).Text.Length > 0) ? ((sender as TextBox).Text.Substring(0, 1).ToUpper() + (sender as TextBox).Text.Substring(1)) : "";
                 (sender as TextBox).SelectionStart = selectionStart < (sender as TextBox).Text.Length ? selectionStart : (sender as TextBox).Text.Length;
@@ -155,7 +155,7 @@ namespace EvneLio.CandidateList
 
             if ((sender as TextBox).Text.Length > 0)
             {
-                int selectionStart = (sender as TextBox).SelectionStart = (sender as TextBox).SelectionStart;
+                int selectionStart = (sender as TextBox).SelectionStart;
                 (sender as TextBox).Text = ((sender as TextBox).Text.Length > 0) ? ((sender as TextBox).Text.Substring(0, 1).ToUpper() + (sender as TextBox).Text.Substring(1)) : "";
                 (sender as TextBox).SelectionStart = selectionStart < (sender as TextBox).Text.Length ? selectionStart : (sender as TextBox).Text.Length;
             }
@@ -228,8 +228,7 @@ namespace EvneLio.CandidateList
         /// </summary>
         private int GetNationalityID()
         {
-            var idx = cbNationality.SelectedIndex;
-            return idx + 1;
+            return cbNationality.SelectedIndex + 1;
         }
 
         private bool ValidateForm()
@@ -413,7 +412,7 @@ namespace EvneLio.CandidateList
         /// </summary>
         private void tbZIP_TextChanged(object sender, EventArgs e)
         {
-            int selectionStart = (sender as TextBox).SelectionStart = (sender as TextBox).SelectionStart;
+            int selectionStart = (sender as TextBox).SelectionStart;
             (sender as TextBox).Text = Regex.Replace((sender as TextBox).Text, @"\D", "");
             (sender as TextBox).SelectionStart = selectionStart < (sender as TextBox).Text.Length ? selectionStart : (sender as TextBox).Text.Length;
         }
@@ -460,7 +459,7 @@ namespace EvneLio.CandidateList
             lCurrentDrivingLicense.Text = license;
             // The caller encodes "holds no licence" as the literal "none". Any other value means
             // unchecked, and on save the result is "none" or an empty string.
-            cbCurrentDLNone.Checked = (licenseNone == "none" ? true : false);
+            cbCurrentDLNone.Checked = licenseNone == "none";
             var curTestType = (testType.Length > 0 ? testType : "prvni");
             cbZkouska.SelectedValue = curTestType;
             // Assigning SelectedValue leaves the selection unchanged when no item has that Code.
