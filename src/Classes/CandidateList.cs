@@ -187,12 +187,6 @@ namespace EvneLio.CandidateList.Classes
                     }
 
                     memoryStream.Position = 0;
-                    // Reading to the end has no effect on the data, because the position is reset
-                    // to 0 again before ReadXml.
-                    StreamReader reader = new StreamReader(memoryStream);
-                    reader.ReadToEnd();
-
-                    memoryStream.Position = 0;
 
                     dataVehicles.Clear();
                     dataVehicles.ReadXml(memoryStream);
@@ -465,7 +459,7 @@ namespace EvneLio.CandidateList.Classes
                 foreach (DateTime date in value)
                 {
                     XmlNode nodeDate = this.CreateElement("term");
-                    nodeDate.InnerText = date.ToString(@"dd.MM.yyyy"); ;
+                    nodeDate.InnerText = date.ToString(@"dd.MM.yyyy");
                     nodeISP.AppendChild(nodeDate);
                 }
             }
