@@ -19,7 +19,7 @@ namespace EvneLio.CandidateList.Classes
         public bool? IsValid { get; private set; }
 
         /// <summary>
-        /// Returns whole string RC created from parts this.Sesticisli and this.Ctryrcisli
+        /// Returns whole string RC created from parts this.Sesticisli and this.Ctyrcisli
         /// </summary>
         public string All { get; set; }
         /// <summary>
@@ -195,7 +195,7 @@ namespace EvneLio.CandidateList.Classes
                 else
                     control = Convert.ToInt32(controlString);
 
-                // Example: 855123001 % 11 gives 0, so the tenth digit must be 0. A remainder of 10
+                // Example: 855123001 % 11 gives 7, so the tenth digit must be 7. A remainder of 10
                 // requires a final 0 (or a/A).
                 int rc = (int)(s1 % 11);
                 if (rc == 10 && control != 0) return false;   // rodne cislo nemuze koncit kontrolnim cislem 0

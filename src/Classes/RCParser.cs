@@ -52,21 +52,21 @@ namespace EvneLio.CandidateList.Classes
                 // second. For example, "8551230010" gives 855123 and 10. Shorter input leaves "0"
                 // for the missing parts.
                 int length = rcString.Length;
-                string seztCisli = "0";
-                string ctyryCisli = "0";
+                string sesticisli = "0";
+                string ctyrcisli = "0";
 
                 if (length > 5)
-                    seztCisli = rcString.Substring(0, 6);
+                    sesticisli = rcString.Substring(0, 6);
                 if (length > 6)
-                    ctyryCisli = rcString.Substring(6, length - 6);
+                    ctyrcisli = rcString.Substring(6, length - 6);
 
                 try
                 {
                     retRC = new RC()
                     {
                         All = rcString,
-                        Sesticisli = Int64.Parse(seztCisli),
-                        Ctyrcisli = Int64.Parse(ctyryCisli)
+                        Sesticisli = Int64.Parse(sesticisli),
+                        Ctyrcisli = Int64.Parse(ctyrcisli)
                     };
                 }
                 catch (Exception)
