@@ -108,7 +108,7 @@ namespace EvneLio.CandidateList
                     // below reads them as text.
                     string filename = Path.Combine(outputPath, datum.ToString("yyyyMMdd") + "_" + schoolNumber + schoolext).Replace("{", "{{").Replace("}", "}}") + "_{0}.xml";
 
-                    string str = String.Empty;
+                    string newFileName = String.Empty;
 
                     // Scan from 999 down to 1 and take one past the highest existing index, so
                     // gaps below it are never reused. If _007 is the highest file, the new name
@@ -118,28 +118,29 @@ namespace EvneLio.CandidateList
                         string nr = (i - 1).ToString();
                         nr = nr.PadLeft(3, '0');
 
-                        str = String.Format(filename, nr);
+                        newFileName = String.Format(filename, nr);
 
-                        if (File.Exists(str))
+                        if (File.Exists(newFileName))
                         {
                             nr = i.ToString();
                             nr = nr.PadLeft(3, '0');
 
-                            // With _999 taken there is no free index left, so str is emptied
-                            // and the message below is shown.
-                            str = i < 1000 ? String.Format(filename, nr) : String.Empty;
+                            // With _999 taken there is no free index left, so newFileName is
+                            // emptied and the message below is shown.
+                            newFileName = i < 1000 ? String.Format(filename, nr) : String.Empty;
 
                             break;
                         }
-                        // No file found down to 001, so the loop stops with str left at index 001.
+                        // No file found down to 001, so the loop stops with newFileName left at
+                        // index 001.
                         if (i == 2)
                         {
                             break;
                         }
 
-                        str = String.Empty;
+                        newFileName = String.Empty;
                     }
-                    if (str == String.Empty)
+                    if (newFileName == String.Empty)
                     {
                         MessageBox.Show("Byl nalezen soubor s maximálním indexem (999)" + System.Environment.NewLine + "Prosím, vyčistěte výstupní adresář (" + outputPath + ")", "Upozornění", MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
@@ -149,7 +150,7 @@ namespace EvneLio.CandidateList
                         return;
                     }
 
-                    filename = str;
+                    filename = newFileName;
 
                     //uložení seznamu
                     string backupCandidateList = Program.CandidateList.InnerXml;
