@@ -212,7 +212,7 @@ namespace CandidateList.Tests
         {
             var d = new fCandidate(false, 0);
             d.Show();
-            JobTests.Fill(d, "Jan", "Novák");
+            MainWindowTests.Fill(d, "Jan", "Novák");
             return d;
         }
 

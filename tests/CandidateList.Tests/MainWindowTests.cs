@@ -16,8 +16,8 @@ using Xunit;
 
 namespace CandidateList.Tests
 {
-    /// <summary>One test for each job of the main window, driven through its handlers.</summary>
-    public class JobTests : FormTests
+    /// <summary>One test for each task of the main window, driven through its handlers.</summary>
+    public class MainWindowTests : FormTests
     {
         protected fCandidateList main;
 
